@@ -8,6 +8,10 @@ namespace Com.Zebra.Adc.Decoder
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']"
 	public partial class BarCodeReader : global::Java.Lang.Object
 	{
+		protected BarCodeReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/interface[@name='AutoFocusCallback']"
 		[Register ("com/zebra/adc/decoder/BarCodeReader$AutoFocusCallback", "", "Com.Zebra.Adc.Decoder.BarCodeReader/IAutoFocusCallbackInvoker")]
 		public interface IAutoFocusCallback : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {

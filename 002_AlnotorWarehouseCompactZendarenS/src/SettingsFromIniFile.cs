@@ -718,7 +718,7 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
         /// Handles one textual command such as "ENABLE_CODE39". Each branch writes a parameter
         /// number with 1 for enable and 0 for disable, then returns.
         /// </summary>
-        private void setScannerParameter(string paramStr)
+        public void setScannerParameter(string paramStr)
         {
             // The match is exact and case-sensitive. An unknown command string, or a WhichScanner
             // value that no branch lists, sends nothing.
@@ -5608,7 +5608,7 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
             bKOREANEnabled = ReadFromPropertyFileReturnBoolean(PROPERTY_SCANNER_KOREAN, false);
 
             bUS_POSTNETEnabled = ReadFromPropertyFileReturnBoolean(PROPERTY_SCANNER_US_POSTNET, true);
-            bUS_POSTNETEnabled = ReadFromPropertyFileReturnBoolean(PROPERTY_SCANNER_US_POSTNET, true);
+            bUS_PLANETEnabled = ReadFromPropertyFileReturnBoolean(PROPERTY_SCANNER_US_PLANET, true);
             bUS_TxChkDgtEnabled = ReadFromPropertyFileReturnBoolean(PROPERTY_SCANNER_US_POSTAL_REPORT_CHECK_DIGIT, true);
 
             bUK_POSTALEnabled = ReadFromPropertyFileReturnBoolean(PROPERTY_SCANNER_UK_POSTAL, true);
@@ -5791,8 +5791,8 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
 
             //D2Of5
             owner.SetParameter(5, bD25Enabled ? 1 : 0);
-            owner.SetParameter(20, 1);
-            owner.SetParameter(21, 32);
+            owner.SetParameter(20, iD25Len1);
+            owner.SetParameter(21, iD25Len2);
 
             //I2Of5
             owner.SetParameter(6, bI25Enabled ? 1 : 0);
@@ -5880,18 +5880,18 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
             owner.SetParameter(581, bKOREANEnabled ? 1 : 0);
 
             owner.SetParameter(618, bMATRIXEnabled ? 1 : 0);
-            owner.SetParameter(619, 1);
-            owner.SetParameter(620, 32);
+            owner.SetParameter(619, iMATRIXL1);
+            owner.SetParameter(620, iMATRIXL2);
             owner.SetParameter(621, bMATRIX_REDUNEnabled ? 1 : 0);
             owner.SetParameter(622, bMATRIX_ChkVerifyEnabled ? 1 : 0);
             owner.SetParameter(623, bMATRIX_TxChkDgtEnabled ? 1 : 0);
 
             //US POSTAL
-            owner.SetParameter(15, bUS_POSTNETEnabled ? 1 : 0);
-            owner.SetParameter(89, bUS_PLANETEnabled ? 1 : 0);
+            owner.SetParameter(89, bUS_POSTNETEnabled ? 1 : 0);
+            owner.SetParameter(90, bUS_PLANETEnabled ? 1 : 0);
             owner.SetParameter(95, bUS_TxChkDgtEnabled ? 1 : 0);
             //UK POSTAL
-            owner.SetParameter(90, bUK_POSTALEnabled ? 1 : 0);
+            owner.SetParameter(91, bUK_POSTALEnabled ? 1 : 0);
             owner.SetParameter(96, bUK_TxChkDgtEnabled ? 1 : 0);
             owner.SetParameter(576, bISBN_FORMAT ? 1 : 0);
 

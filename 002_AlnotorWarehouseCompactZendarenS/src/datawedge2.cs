@@ -1,9 +1,6 @@
-using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 
 namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
 {
