@@ -59,11 +59,7 @@ namespace Java.Lang
                 return null;
             var peer = JNIEnv.GetPeer(handle);
             if (peer != null)
-            {
-                if (transfer != JniHandleOwnership.DoNotTransfer)
-                    JNIEnv.DeleteLocalRef(handle);
                 return (T)(object)peer;
-            }
             var type = typeof(T);
             if (type.IsInterface)
                 type = type.Assembly.GetType(type.GetCustomAttribute<RegisterAttribute>().Connector.Replace('/', '+'), true);
