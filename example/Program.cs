@@ -18,6 +18,21 @@ namespace Example
         const string Signature = "(III[BLcom/zebra/adc/decoder/BarCodeReader;)V";
 
         /// <summary>
+        /// The app's side of a decode: it prints the barcode type and text.
+        /// </summary>
+        class ScanCallback : Java.Lang.Object, BarCodeReader.IDecodeCallback
+        {
+            public void OnDecodeComplete(int p0, int p1, byte[] p2, BarCodeReader p3)
+            {
+                Console.WriteLine("scan: " + BarcodeHelper.ParamToCode(p0) + " " + BarcodeHelper.BytesToString(p2));
+            }
+
+            public void OnEvent(int p0, int p1, byte[] p2, BarCodeReader p3)
+            {
+            }
+        }
+
+        /// <summary>
         /// The app's side of a video frame: it reverses the frame.
         /// </summary>
         class FrameCallback : Java.Lang.Object, BarCodeReader.IVideoCallback
@@ -45,11 +60,14 @@ namespace Example
             var receiver = new KeyBroadcastReceiver(() => Console.WriteLine("key action ran"), txt => Console.WriteLine("logger got " + txt));
             receiver.OnReceive(new Context(), new Intent(datawedge.SOFTSCANTRIGGER));
 
+            // The decoder reports one decode: symbology id 11, its length and the scanned bytes.
             var scan = Encoding.ASCII.GetBytes("4006381333931");
-            Console.WriteLine("scan: " + BarcodeHelper.ParamToCode(11) + " " + BarcodeHelper.BytesToString(scan));
+            CallFromJava(new ScanCallback().Handle, "onDecodeComplete", "(II[BLcom/zebra/adc/decoder/BarCodeReader;)V",
+                new JValue(11), new JValue(scan.Length), new JValue(JNIEnv.NewArray(scan)), new JValue(IntPtr.Zero));
 
             var javaFrame = JNIEnv.NewArray(new byte[] { 1, 2, 3 });
-            CallFromJava(new FrameCallback().Handle, javaFrame);
+            CallFromJava(new FrameCallback().Handle, "onVideoFrame", Signature,
+                new JValue(640), new JValue(480), new JValue(0), new JValue(javaFrame), new JValue(IntPtr.Zero));
             Console.WriteLine("Java's frame after the C# callback: " + string.Join(" ", (byte[])JNIEnv.GetArray(javaFrame, JniHandleOwnership.DoNotTransfer, typeof(byte))));
 
             // The decoder's side of a video frame: a Java callback that doubles each byte.
@@ -71,13 +89,13 @@ namespace Example
         }
 
         /// <summary>
-        /// What the decoder library does with a frame: calls onVideoFrame on the callback.
+        /// What the decoder library does with a callback: calls the named method on it.
         /// </summary>
-        static unsafe void CallFromJava(IntPtr callback, IntPtr frame)
+        static unsafe void CallFromJava(IntPtr callback, string name, string signature, params JValue[] javaArgs)
         {
-            var method = JNIEnv.GetMethodID(JNIEnv.GetObjectClass(callback), "onVideoFrame", Signature);
-            JValue* javaArgs = stackalloc JValue[] { new JValue(640), new JValue(480), new JValue(0), new JValue(frame), new JValue(IntPtr.Zero) };
-            JNIEnv.CallVoidMethod(callback, method, javaArgs);
+            var method = JNIEnv.GetMethodID(JNIEnv.GetObjectClass(callback), name, signature);
+            fixed (JValue* first = javaArgs)
+                JNIEnv.CallVoidMethod(callback, method, first);
         }
     }
 }

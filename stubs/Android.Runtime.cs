@@ -48,7 +48,7 @@ namespace Android.Runtime
     }
 
     /// <summary>
-    /// One JNI call argument: an int or a handle.
+    /// One JNI call argument: an int, a boolean (1 or 0) or a handle.
     /// </summary>
     public struct JValue
     {
@@ -57,6 +57,11 @@ namespace Android.Runtime
         public JValue(int value)
         {
             Value = value;
+        }
+
+        public JValue(bool value)
+        {
+            Value = value ? 1 : 0;
         }
 
         public JValue(IntPtr value)

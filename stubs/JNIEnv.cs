@@ -105,7 +105,11 @@ namespace Android.Runtime
                 values[0] = IntPtr.Zero;
                 values[1] = self;
                 for (int i = 2; i < values.Length; i++)
-                    values[i] = parameters[i].ParameterType == typeof(int) ? (object)(int)args[i - 2].Value : (IntPtr)args[i - 2].Value;
+                {
+                    var parameterType = parameters[i].ParameterType;
+                    var value = args[i - 2].Value;
+                    values[i] = parameterType == typeof(int) ? (object)(int)value : parameterType == typeof(bool) ? (object)(value != 0) : (IntPtr)value;
+                }
                 try
                 {
                     handler.DynamicInvoke(values);
