@@ -12,6 +12,7 @@ namespace Tests
         public void TypeMapsToParameterAndBack()
         {
             Assert.Equal(BarcodeHelper.CODE39, BarcodeHelper.CodeToParam(BarcodeType.Code39));
+            Assert.Equal(BarcodeHelper.CODE32, BarcodeHelper.CodeToParam(BarcodeType.Code32));
             Assert.Equal(BarcodeType.EAN8, BarcodeHelper.ParamToCodeOld(BarcodeHelper.EAN8));
         }
 

@@ -428,7 +428,7 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
 			dictionary.Add(BarcodeType.Code39, 0);
 			dictionary.Add(BarcodeType.Code93, 9);
 			dictionary.Add(BarcodeType.Code11, 10);
-			dictionary.Add(BarcodeType.Code32, 231);
+			dictionary.Add(BarcodeType.Code32, 86);
 			dictionary.Add(BarcodeType.CompositeUpc, 344);
 			dictionary.Add(BarcodeType.CompositeAB, 342);
 			dictionary.Add(BarcodeType.CompositeC, 341);
