@@ -411,49 +411,48 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
 		static BarcodeHelper()
         {
             // Keys must be unique; values may repeat (338 appears twice).
-            Dictionary<BarcodeType, int> dictionary = new Dictionary<BarcodeType, int>();
-			dictionary.Add(BarcodeType.EAN8, 4);
-			dictionary.Add(BarcodeType.EAN13, 3);
-			dictionary.Add(BarcodeType.EAN128, 14);
-			dictionary.Add(BarcodeType.Code128, 8);
-			dictionary.Add(BarcodeType.PDF417, 15);
-			dictionary.Add(BarcodeType.DataMatrix, 292);
-			dictionary.Add(BarcodeType.QRCode, 293);
-			dictionary.Add(BarcodeType.MicroQR, 573);
-			dictionary.Add(BarcodeType.MicroPDF417, 227);
-			dictionary.Add(BarcodeType.AustralianPost, 291);
-			dictionary.Add(BarcodeType.Aztec, 574);
-			dictionary.Add(BarcodeType.Bookland, 83);
-			dictionary.Add(BarcodeType.Codabar, 7);
-			dictionary.Add(BarcodeType.Code39, 0);
-			dictionary.Add(BarcodeType.Code93, 9);
-			dictionary.Add(BarcodeType.Code11, 10);
-			dictionary.Add(BarcodeType.Code32, 86);
-			dictionary.Add(BarcodeType.CompositeUpc, 344);
-			dictionary.Add(BarcodeType.CompositeAB, 342);
-			dictionary.Add(BarcodeType.CompositeC, 341);
-			dictionary.Add(BarcodeType.CompositeTlc39, 371);
-			dictionary.Add(BarcodeType.Interleaved2of5, 6);
-			dictionary.Add(BarcodeType.Discrete2of5, 5);
-			dictionary.Add(BarcodeType.GS1DataBar, 338);
-			dictionary.Add(BarcodeType.GS1DataBarExpanded, 340);
-			dictionary.Add(BarcodeType.GS1DataBarLimited, 339);
-			dictionary.Add(BarcodeType.ISBT128, 84);
-			dictionary.Add(BarcodeType.JapanPost, 290);
-			dictionary.Add(BarcodeType.Matrix2of5, 618);
-			dictionary.Add(BarcodeType.MaxiCode, 294);
-			dictionary.Add(BarcodeType.MSI, 11);
-			dictionary.Add(BarcodeType.Postnet, 89);
-			dictionary.Add(BarcodeType.Planet, 90);
-			dictionary.Add(BarcodeType.NetherlandsKix, 326);
+            codesToParameters = new Dictionary<BarcodeType, int>();
+			codesToParameters.Add(BarcodeType.EAN8, EAN8);
+			codesToParameters.Add(BarcodeType.EAN13, EAN13);
+			codesToParameters.Add(BarcodeType.EAN128, EAN128);
+			codesToParameters.Add(BarcodeType.Code128, CODE128);
+			codesToParameters.Add(BarcodeType.PDF417, PDF);
+			codesToParameters.Add(BarcodeType.DataMatrix, DATAMATRIX);
+			codesToParameters.Add(BarcodeType.QRCode, QRCODE);
+			codesToParameters.Add(BarcodeType.MicroQR, UQR_EN);
+			codesToParameters.Add(BarcodeType.MicroPDF417, UPDF);
+			codesToParameters.Add(BarcodeType.AustralianPost, POSTAL_AUS);
+			codesToParameters.Add(BarcodeType.Aztec, AZTEC);
+			codesToParameters.Add(BarcodeType.Bookland, BOOKLAND);
+			codesToParameters.Add(BarcodeType.Codabar, CODABAR);
+			codesToParameters.Add(BarcodeType.Code39, CODE39);
+			codesToParameters.Add(BarcodeType.Code93, CODE93);
+			codesToParameters.Add(BarcodeType.Code11, CODE11);
+			codesToParameters.Add(BarcodeType.Code32, CODE32);
+			codesToParameters.Add(BarcodeType.CompositeUpc, UPC_COMPOSITE);
+			codesToParameters.Add(BarcodeType.CompositeAB, CCAB_ENABLE);
+			codesToParameters.Add(BarcodeType.CompositeC, CCC_ENABLE);
+			codesToParameters.Add(BarcodeType.CompositeTlc39, TCIF);
+			codesToParameters.Add(BarcodeType.Interleaved2of5, I25);
+			codesToParameters.Add(BarcodeType.Discrete2of5, D25);
+			codesToParameters.Add(BarcodeType.GS1DataBar, RSS_14);
+			codesToParameters.Add(BarcodeType.GS1DataBarExpanded, RSS_EXP);
+			codesToParameters.Add(BarcodeType.GS1DataBarLimited, RSS_LIM);
+			codesToParameters.Add(BarcodeType.ISBT128, ISBT_128);
+			codesToParameters.Add(BarcodeType.JapanPost, POSTAL_JAP);
+			codesToParameters.Add(BarcodeType.Matrix2of5, MATRIX_25_EN);
+			codesToParameters.Add(BarcodeType.MaxiCode, MAXICODE);
+			codesToParameters.Add(BarcodeType.MSI, MSI);
+			codesToParameters.Add(BarcodeType.Postnet, POST_US1);
+			codesToParameters.Add(BarcodeType.Planet, POST_US2);
+			codesToParameters.Add(BarcodeType.NetherlandsKix, POSTAL_DUTCH);
 			// Same parameter as GS1DataBar, so enabling either type writes the same scanner
 			// setting.
-			dictionary.Add(BarcodeType.RSS14, 338);
-			dictionary.Add(BarcodeType.Trioptic, 13);
-			dictionary.Add(BarcodeType.UKPost, 91);
-			dictionary.Add(BarcodeType.UPCA, 1);
-			dictionary.Add(BarcodeType.UPCE1, 12);
-			codesToParameters = dictionary;
+			codesToParameters.Add(BarcodeType.RSS14, RSS_14);
+			codesToParameters.Add(BarcodeType.Trioptic, TRIOPTIC);
+			codesToParameters.Add(BarcodeType.UKPost, POST_UK);
+			codesToParameters.Add(BarcodeType.UPCA, UPCA);
+			codesToParameters.Add(BarcodeType.UPCE1, UPCE1);
 		}
 
         /// <summary>
@@ -569,9 +568,9 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
         /// </summary>
         internal static void ForAll(Action<BarcodeType, int> enableSingleType, int v)
         {
-            foreach (var kv in codesToParameters.Keys)
+            foreach (var bcType in codesToParameters.Keys)
             {
-                enableSingleType(kv, v);
+                enableSingleType(bcType, v);
             }
         }
     }
