@@ -5703,15 +5703,15 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
                     {
                         owner.SetParameter(764, 0);
                         owner.SetParameter(514, 0);
-                        owner.SetParameter(137, 25);
-                        owner.SetParameter(716, 1);
+                        owner.SetParameter(datawedge.LASER_OFF_PRIM, 25);
+                        owner.SetParameter(BarcodeHelper.CELL_DISPLAY_MODE, 1);
                     }
                     else
                     {
                         owner.SetParameter(764, 10);
                         owner.SetParameter(514, 1);
-                        owner.SetParameter(137, 6);
-                        owner.SetParameter(716, 0);
+                        owner.SetParameter(datawedge.LASER_OFF_PRIM, 6);
+                        owner.SetParameter(BarcodeHelper.CELL_DISPLAY_MODE, 0);
                     }
                 }
             }
@@ -5734,11 +5734,11 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
                 {
                     if (bstate == true)
                     {
-                        owner.SetParameter(402, 1);
+                        owner.SetParameter(datawedge.PICKLIST_MODE, 1);
                     }
                     else
                     {
-                        owner.SetParameter(402, 0);
+                        owner.SetParameter(datawedge.PICKLIST_MODE, 0);
                     }
                 }
             }
@@ -5760,55 +5760,55 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
             // writes in this method can change them.
             owner.SetParameter(765, 0);
             owner.SetParameter(764, 5);
-            owner.SetParameter(137, 5);
+            owner.SetParameter(datawedge.LASER_OFF_PRIM, 5);
             owner.SetParameter(687, 4);
             // A provisional value. Parameter 588 is written again at the end, from
             // bDATAMATRIXINVERSEEnabled.
-            owner.SetParameter(588, 2); //Enable DataMatrix Inverted
-            owner.SetParameter(227, 1); //Enable Micro PDF
-            owner.SetParameter(11, 1);  //Enable MSI
-            owner.SetParameter(10, 1);  //Enable Code11
-            owner.SetParameter(9, 1);   //Enable Code93
+            owner.SetParameter(datawedge.DATAMATRIX_INVERSE, 2); //Enable DataMatrix Inverted
+            owner.SetParameter(datawedge.UPDF, 1); //Enable Micro PDF
+            owner.SetParameter(datawedge.MSI, 1);  //Enable MSI
+            owner.SetParameter(datawedge.CODE11, 1);  //Enable Code11
+            owner.SetParameter(datawedge.CODE93, 1);   //Enable Code93
             owner.SetParameter(8610, 1);
             // Overridden further down by the Scanner_ISSNEAN setting.
-            owner.SetParameter(617, 0); //Disable ISSN expansion
+            owner.SetParameter(datawedge.ISSN_EAN_EN, 0); //Disable ISSN expansion
 
             // Enabled-flags map to 1 and disabled to 0 for the symbology on-off parameters.
-            owner.SetParameter(8, bCODE128Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.CODE128, bCODE128Enabled ? 1 : 0);
 
             //CODE39
-            owner.SetParameter(0, bCODE39Enabled ? 1 : 0);
-            owner.SetParameter(804, bC39_Cnv32_Enabled ? 1 : 0);
-            owner.SetParameter(803, bC39_C32Prefix_Enabled ? 1 : 0);
-            owner.SetParameter(17, bC39_FullASCII_Enabled ? 1 : 0);
-            owner.SetParameter(43, bC39_TxChkDgt_Enabled ? 1 : 0);
-            owner.SetParameter(802, bC39_ChkVerify_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.CODE39, bCODE39Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.C39_CNVTC32, bC39_Cnv32_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.C39_C32PREFIX, bC39_C32Prefix_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.C39_FULL_ASCII, bC39_FullASCII_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.XMIT_C39_CHK, bC39_TxChkDgt_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.C39_VER_CHK, bC39_ChkVerify_Enabled ? 1 : 0);
 
             //CODEBAR
-            owner.SetParameter(7, bCODABAREnabled ? 1 : 0);
-            owner.SetParameter(54, bCB_CLSI_Enabled ? 1 : 0);
-            owner.SetParameter(55, bCB_NOTIS_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.CODABAR, bCODABAREnabled ? 1 : 0);
+            owner.SetParameter(datawedge.CODABAR_CLSI, bCB_CLSI_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.CODABAR_NOTIS, bCB_NOTIS_Enabled ? 1 : 0);
 
             //D2Of5
-            owner.SetParameter(5, bD25Enabled ? 1 : 0);
-            owner.SetParameter(20, iD25Len1);
-            owner.SetParameter(21, iD25Len2);
+            owner.SetParameter(datawedge.D25, bD25Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.D25_LEN1, iD25Len1);
+            owner.SetParameter(datawedge.D25_LEN2, iD25Len2);
 
             //I2Of5
-            owner.SetParameter(6, bI25Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.I25, bI25Enabled ? 1 : 0);
             // The I25 length bounds come from the file, with defaults of 1 and 32.
-            owner.SetParameter(22, iI25Len1);
-            owner.SetParameter(23, iI25Len2);
-            owner.SetParameter(82, bI25_CnvEAN13_Enabled ? 1 : 0);
-            owner.SetParameter(49, bI25_ChkVerify_Enabled ? 1 : 0);
-            owner.SetParameter(44, bI25_TxChkDgt_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.I25_LEN1, iI25Len1);
+            owner.SetParameter(datawedge.I25_LEN2, iI25Len2);
+            owner.SetParameter(datawedge.I25_TO_EAN13, bI25_CnvEAN13_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.I25_CHK_TYPE, bI25_ChkVerify_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.XMIT_I25_CHK, bI25_TxChkDgt_Enabled ? 1 : 0);
 
             //CODE93
-            owner.SetParameter(9, bCODE93Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.CODE93, bCODE93Enabled ? 1 : 0);
 
             //UPCA
-            owner.SetParameter(1, bUPCAEnabled ? 1 : 0);
-            owner.SetParameter(40, bUPCA_TxChkDgt_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCA, bUPCAEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCA_CHK, bUPCA_TxChkDgt_Enabled ? 1 : 0);
             // Holds the final value for parameter 588: 2 when inverse DataMatrix is on, otherwise
             // 0 (set further down).
             int ii = 2;
@@ -5816,103 +5816,103 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
             // preamble writes 2, and neither writes 0.
             if (bUPCA_Preamble_Enabled)
             {
-                owner.SetParameter(34, 1);
+                owner.SetParameter(datawedge.UPCA_PREAM, 1);
             }
             else if (bUPCA_PreambleSysCount_Enabled)
             {
-                owner.SetParameter(34, 2);
+                owner.SetParameter(datawedge.UPCA_PREAM, 2);
             }
             else
             {
-                owner.SetParameter(34, 0);
+                owner.SetParameter(datawedge.UPCA_PREAM, 0);
             }
 
             //UPCE
-            owner.SetParameter(2, bUPCEEnabled ? 1 : 0);
-            owner.SetParameter(41, bUPCE_TxChkDgt_Enabled ? 1 : 0);
-            owner.SetParameter(37, bUPCE_CnvUPCA_Enabled ? 1 : 0);
-            owner.SetParameter(35, bUPCE_Preamble_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCE, bUPCEEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCE_CHK, bUPCE_TxChkDgt_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCE_TO_A, bUPCE_CnvUPCA_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCE_PREAM, bUPCE_Preamble_Enabled ? 1 : 0);
 
             //UPCE1
-            owner.SetParameter(12, bUPCE1Enabled ? 1 : 0);
-            owner.SetParameter(42, bUPCE1_TxChkDgt_Enabled ? 1 : 0);
-            owner.SetParameter(38, bUPCE1_CnvUPCA_Enabled ? 1 : 0);
-            owner.SetParameter(36, bUPCE1_Preamble_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCE1, bUPCE1Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCE1_CHK, bUPCE1_TxChkDgt_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCE1_TO_A, bUPCE1_CnvUPCA_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPCE1_PREAM, bUPCE1_Preamble_Enabled ? 1 : 0);
 
             //EAN8
-            owner.SetParameter(4, bEAN8Enabled ? 1 : 0);
-            owner.SetParameter(39, bEAN8ZeroExtendEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.EAN8, bEAN8Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.EAN8_TO_13, bEAN8ZeroExtendEnabled ? 1 : 0);
 
             //EAN13
-            owner.SetParameter(3, bEAN13Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.EAN13, bEAN13Enabled ? 1 : 0);
             // Supplemental mode is written as 2 when enabled rather than 1, matching the
             // ENABLE_EAN13_SUPP command for SDC and SE4500.
-            owner.SetParameter(16, bEAN13SuppEnabled ? 2 : 0);
+            owner.SetParameter(datawedge.SUPPS, bEAN13SuppEnabled ? 2 : 0);
 
-            owner.SetParameter(85, bUCC_ExtCodeEnabled ? 1 : 0);
-            owner.SetParameter(577, bISBT_CONCATEnabled ? 1 : 0);
-            owner.SetParameter(578, bISBT_TABLEEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.COUPON, bUCC_ExtCodeEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.ISBT_CONCAT_MODE, bISBT_CONCATEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.CHECK_ISBT_TABLE, bISBT_TABLEEnabled ? 1 : 0);
 
-            owner.SetParameter(14, bEAN128Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.EAN128, bEAN128Enabled ? 1 : 0);
 
-            owner.SetParameter(576, bBOOKLANDISBNEnabled ? 1 : 0);
-            owner.SetParameter(83, bBOOKLANDEnabled ? 1 : 0);
-            owner.SetParameter(617, bISSNEANEnabled ? 1 : 0);
-            owner.SetParameter(13, bTRIOPTICEnabled ? 1 : 0);
-            owner.SetParameter(84, bISBT_128Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.BOOKLAND_FORMAT, bBOOKLANDISBNEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.BOOKLAND, bBOOKLANDEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.ISSN_EAN_EN, bISSNEANEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.TRIOPTIC, bTRIOPTICEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.ISBT_128, bISBT_128Enabled ? 1 : 0);
 
-            owner.SetParameter(10, bCODE11Enabled ? 1 : 0);
-            owner.SetParameter(52, bC11_ChkVerify_Enabled ? 1 : 0);
-            owner.SetParameter(47, bC11_TxChkDgt_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.CODE11, bCODE11Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.C11_CHK_EN, bC11_ChkVerify_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.XMIT_C11_CHK, bC11_TxChkDgt_Enabled ? 1 : 0);
 
-            owner.SetParameter(11, bMSIEnabled ? 1 : 0);
-            owner.SetParameter(46, bMSI_TxChkDgt_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.MSI, bMSIEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.XMIT_MSI_CHK, bMSI_TxChkDgt_Enabled ? 1 : 0);
 
-            owner.SetParameter(338, bRSS_14Enabled ? 1 : 0);
-            owner.SetParameter(339, bRSS_LIMEnabled ? 1 : 0);
-            owner.SetParameter(344, bRSS_TO_UPC_Enabled ? 1 : 0);
-            owner.SetParameter(341, bCOMPOSITE_CCC_Enabled ? 1 : 0);
-            owner.SetParameter(342, bCOMPOSITE_CCAB_Enabled ? 1 : 0);
-            owner.SetParameter(371, bCOMPOSITE_TLC39_REDUNEnabled ? 1 : 0);
-            owner.SetParameter(427, bCOMPOSITE_RSS_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.RSS_14, bRSS_14Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.RSS_LIM, bRSS_LIMEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPC_COMPOSITE, bRSS_TO_UPC_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.CCC_ENABLE, bCOMPOSITE_CCC_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.CCAB_ENABLE, bCOMPOSITE_CCAB_Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.TCIF, bCOMPOSITE_TLC39_REDUNEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.EMUL_UCCEAN128, bCOMPOSITE_RSS_Enabled ? 1 : 0);
 
-            owner.SetParameter(801, bCHINAEnabled ? 1 : 0);
-            owner.SetParameter(581, bKOREANEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.CHINA, bCHINAEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.K35, bKOREANEnabled ? 1 : 0);
 
-            owner.SetParameter(618, bMATRIXEnabled ? 1 : 0);
-            owner.SetParameter(619, iMATRIXL1);
-            owner.SetParameter(620, iMATRIXL2);
-            owner.SetParameter(621, bMATRIX_REDUNEnabled ? 1 : 0);
-            owner.SetParameter(622, bMATRIX_ChkVerifyEnabled ? 1 : 0);
-            owner.SetParameter(623, bMATRIX_TxChkDgtEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.MATRIX_25_EN, bMATRIXEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.MATRIX_25_LEN1, iMATRIXL1);
+            owner.SetParameter(datawedge.MATRIX_25_LEN2, iMATRIXL2);
+            owner.SetParameter(datawedge.MATRIX_25_REDUN, bMATRIX_REDUNEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.MATRIX_25_CHK_EN, bMATRIX_ChkVerifyEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.MATRIX_25_XMIT_CHK, bMATRIX_TxChkDgtEnabled ? 1 : 0);
 
             //US POSTAL
-            owner.SetParameter(89, bUS_POSTNETEnabled ? 1 : 0);
-            owner.SetParameter(90, bUS_PLANETEnabled ? 1 : 0);
-            owner.SetParameter(95, bUS_TxChkDgtEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.POST_US1, bUS_POSTNETEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.POST_US2, bUS_PLANETEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.POST_US_PARITY, bUS_TxChkDgtEnabled ? 1 : 0);
             //UK POSTAL
-            owner.SetParameter(91, bUK_POSTALEnabled ? 1 : 0);
-            owner.SetParameter(96, bUK_TxChkDgtEnabled ? 1 : 0);
-            owner.SetParameter(576, bISBN_FORMAT ? 1 : 0);
+            owner.SetParameter(datawedge.POST_UK, bUK_POSTALEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.POST_UK_PARITY, bUK_TxChkDgtEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.BOOKLAND_FORMAT, bISBN_FORMAT ? 1 : 0);
 
-            owner.SetParameter(290, bJAPANEnabled ? 1 : 0);
-            owner.SetParameter(291, bAUSTRALIAEnabled ? 1 : 0);
-            owner.SetParameter(326, bKIXCODEEnabled ? 1 : 0);
-            owner.SetParameter(592, bONECODEEnabled ? 1 : 0);
-            owner.SetParameter(611, bUPUFICSEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.POSTAL_JAP, bJAPANEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.POSTAL_AUS, bAUSTRALIAEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.POSTAL_DUTCH, bKIXCODEEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.POST_US3, bONECODEEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.POST_US4, bUPUFICSEnabled ? 1 : 0);
 
-            owner.SetParameter(15, bPDF417Enabled ? 1 : 0);
-            owner.SetParameter(227, bMICROPDF417Enabled ? 1 : 0);
-            owner.SetParameter(123, bCODE128EMLEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.PDF, bPDF417Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.UPDF, bMICROPDF417Enabled ? 1 : 0);
+            owner.SetParameter(datawedge.EMUL_EAN128, bCODE128EMLEnabled ? 1 : 0);
 
             //2D
-            owner.SetParameter(292, bDATAMATRIXEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.DATAMATRIX, bDATAMATRIXEnabled ? 1 : 0);
 
-            owner.SetParameter(294, bMAXICODEEnabled ? 1 : 0);
-            owner.SetParameter(293, bQRCODEEnabled ? 1 : 0);
-            owner.SetParameter(573, bMICROQREnabled ? 1 : 0);
-            owner.SetParameter(574, bAZTECEnabled ? 1 : 0);
-            owner.SetParameter(1167, bHANXINEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.MAXICODE, bMAXICODEEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.QRCODE, bQRCODEEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.UQR_EN, bMICROQREnabled ? 1 : 0);
+            owner.SetParameter(datawedge.AZTEC, bAZTECEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.ENABLE_HANXIN, bHANXINEnabled ? 1 : 0);
             // Only a true setting is applied. When the flag is false, the mobile-screen parameters
             // are left as they were instead of being reset.
             if (bMobileScreenMode) {
@@ -5924,14 +5924,14 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
             {
                 setCenterMode(bCenterMode, owner);
             }
-            owner.SetParameter(45, scannerSendCodeID);
-            owner.SetParameter(340, bRSS_EXPEnabled ? 1 : 0);
+            owner.SetParameter(datawedge.XMIT_CODE_ID, scannerSendCodeID);
+            owner.SetParameter(datawedge.RSS_EXP, bRSS_EXPEnabled ? 1 : 0);
             // Example: with inverse DataMatrix off, ii drops from 2 to 0 and parameter 588 is
             // written as 0.
             if (!bDATAMATRIXINVERSEEnabled)
                 ii = 0;
             // Written last, so it overrides the fixed 588=2 at the start of the method.
-            owner.SetParameter(588, ii);
+            owner.SetParameter(datawedge.DATAMATRIX_INVERSE, ii);
         }
 
         public static bool LoadIniFile(Alnotor.Warehouse.Compact.AOOperator.ZendarenSmartPro.ZendarenSmartProScanner owner)
