@@ -5382,12 +5382,9 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
                 // still leaves an empty dictionary, and the ReadFrom helpers then return their
                 // defaults instead of failing.
                 IniFileValues = new System.Collections.Generic.Dictionary<string, string>();
-                var mSDF = new System.Text.StringBuilder();
                 // The path is the external storage root followed by "/Download/ScanWedge.ini", for
                 // example "/storage/emulated/0/Download/ScanWedge.ini".
-                mSDF.Append(Android.OS.Environment.ExternalStorageDirectory);
-                mSDF.Append("/Download/ScanWedge.ini");
-                var Path = mSDF.ToString();
+                var Path = Android.OS.Environment.ExternalStorageDirectory + "/Download/ScanWedge.ini";
                 if (!System.IO.File.Exists(Path))
                 {
                     return false;
@@ -5811,7 +5808,7 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
             owner.SetParameter(datawedge.UPCA_CHK, bUPCA_TxChkDgt_Enabled ? 1 : 0);
             // Holds the final value for parameter 588: 2 when inverse DataMatrix is on, otherwise
             // 0 (set further down).
-            int ii = 2;
+            int dataMatrixInverse = 2;
             // The three preamble modes are exclusive. Plain preamble writes 1, country-system
             // preamble writes 2, and neither writes 0.
             if (bUPCA_Preamble_Enabled)
@@ -5926,12 +5923,12 @@ namespace Alnotor.Warehouse.Compact.ZendarenSmartPro
             }
             owner.SetParameter(datawedge.XMIT_CODE_ID, scannerSendCodeID);
             owner.SetParameter(datawedge.RSS_EXP, bRSS_EXPEnabled ? 1 : 0);
-            // Example: with inverse DataMatrix off, ii drops from 2 to 0 and parameter 588 is
-            // written as 0.
+            // Example: with inverse DataMatrix off, dataMatrixInverse drops from 2 to 0 and parameter
+            // 588 is written as 0.
             if (!bDATAMATRIXINVERSEEnabled)
-                ii = 0;
+                dataMatrixInverse = 0;
             // Written last, so it overrides the fixed 588=2 at the start of the method.
-            owner.SetParameter(datawedge.DATAMATRIX_INVERSE, ii);
+            owner.SetParameter(datawedge.DATAMATRIX_INVERSE, dataMatrixInverse);
         }
 
         public static bool LoadIniFile(Alnotor.Warehouse.Compact.AOOperator.ZendarenSmartPro.ZendarenSmartProScanner owner)
